@@ -122,9 +122,9 @@ namespace Schema.Unity
                     switch(__enum_value)
                     {
                         case global::Message.Module.Authentication.SampleChat.Result.Failed :
-                            ProtoWriter.WriteInt32(((int)1), writer); break;
+                            ProtoWriter.WriteInt32(1, writer); break;
                         case global::Message.Module.Authentication.SampleChat.Result.Complete :
-                            ProtoWriter.WriteInt32(((int)2), writer); break;
+                            ProtoWriter.WriteInt32(2, writer); break;
                         default:
                             ProtoWriter.ThrowEnumException(writer, __enum_value); break;
                     }
@@ -189,9 +189,9 @@ namespace Schema.Unity
             {
 
                 case global::Message.Module.Authentication.SampleChat.Result.Failed :
-                    ProtoWriter.WriteInt32(((int)1), writer); break;
+                    ProtoWriter.WriteInt32(1, writer); break;
                 case global::Message.Module.Authentication.SampleChat.Result.Complete :
-                    ProtoWriter.WriteInt32(((int)2), writer); break;
+                    ProtoWriter.WriteInt32(2, writer); break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, obj); break;
             }
@@ -1082,7 +1082,7 @@ namespace Schema.Unity
             // The position of a type in knownTypes is its key, so a type missing from the list
             // yields -1. Serialize then writes nothing and Deserialize returns null rather than
             // failing, so any type passed in must be listed here.
-            return ((System.Collections.IList)((System.Collections.Generic.IEnumerable<System.Type>)knownTypes)).IndexOf(type);
+            return ((System.Collections.IList)knownTypes).IndexOf(type);
         }
 
         /// <summary>
