@@ -56,27 +56,23 @@ namespace Schema.Unity
                         // The instance is created lazily on the first field and registered with
                         // NoteObject, so the reader can track it for reference handling.
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Module.Authentication.Encript(), reader);
-                        Message.Module.Authentication.Encript
-                        __typed_value = obj;
                         {
                             byte[] oldVal = obj.Key;
                             // AppendBytes joins the incoming bytes onto oldVal. When merging into
                             // an object that already holds Key, the result is the old bytes
                             // followed by the new ones rather than a replacement.
                             byte[] newVal = ProtoBuf.ProtoReader.AppendBytes(oldVal, reader);
-                            if (newVal != null) __typed_value.Key = newVal;
+                            if (newVal != null) obj.Key = newVal;
                         }
                         break;
                     }
                 case 2:
                     {
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Module.Authentication.Encript(), reader);
-                        Message.Module.Authentication.Encript
-                        __typed_value = obj;
                         {
                             byte[] oldVal = obj.IV;
                             byte[] newVal = ProtoBuf.ProtoReader.AppendBytes(oldVal, reader);
-                            if (newVal != null) __typed_value.IV = newVal;
+                            if (newVal != null) obj.IV = newVal;
                         }
                         break;
                     }
@@ -150,8 +146,6 @@ namespace Schema.Unity
                 case 2:
                     {
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Module.Authentication.SampleChat(), reader);
-                        Message.Module.Authentication.SampleChat
-                        __typed_value = obj;
                         int __enum_value = reader.ReadInt32();
                         Message.Module.Authentication.SampleChat.Result __typed_enum_value;
                         // Only wire values 1 and 2 are accepted. Any other number throws, so a
@@ -166,7 +160,7 @@ namespace Schema.Unity
                                 __typed_enum_value = default(global::Message.Module.Authentication.SampleChat.Result);
                                 reader.ThrowEnumException(typeof(global::Message.Module.Authentication.SampleChat.Result), __enum_value); break;
                         }
-                        __typed_value.Ret = __typed_enum_value;
+                        obj.Ret = __typed_enum_value;
                         break;
                     }
                 default:
@@ -236,8 +230,7 @@ namespace Schema.Unity
                 System.Collections.Generic.List<int> __long_values = obj.Values;
                 if (__long_values != null)
                 {
-                    List<int> values = __long_values;
-                    foreach (int __item_value in values)
+                    foreach (int __item_value in __long_values)
                     {
                         // The list is written unpacked, one header per item. Three items 1, 2, 3
                         // become the bytes 0x10 0x01 0x10 0x02 0x10 0x03, where 0x10 is (2 << 3) |
@@ -262,8 +255,7 @@ namespace Schema.Unity
                 System.Collections.Generic.List<global::Message.Module.Authentication.SampleEcho.NestMessage> __long_values = obj.NestValues;
                 if (__long_values != null)
                 {
-                    List<global::Message.Module.Authentication.SampleEcho.NestMessage> values = __long_values;
-                    foreach (global::Message.Module.Authentication.SampleEcho.NestMessage __item_value in values)
+                    foreach (global::Message.Module.Authentication.SampleEcho.NestMessage __item_value in __long_values)
                     {
                         // Each nested item is length-delimited: the header is (4 << 3) | 2 = 0x22,
                         // followed by the item's byte length and its bytes.
@@ -360,19 +352,16 @@ namespace Schema.Unity
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            List<global::Message.Module.Authentication.SampleEcho.NestMessage> list = __long_values;
                             SubItemToken subToken = ProtoReader.StartSubItem(reader);
                             global::Message.Module.Authentication.SampleEcho.NestMessage item = Read((global::Message.Module.Authentication.SampleEcho.NestMessage)null, reader);
                             ProtoReader.EndSubItem(subToken, reader);
-                            list.Add(item);
+                            __long_values.Add(item);
                         } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 5:
                     {
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Module.Authentication.SampleEcho(), reader);
-                        Message.Module.Authentication.SampleEcho
-                        __typed_value = obj;
                         // The existing CommonData is passed in, so incoming fields merge into the
                         // current instance rather than replacing it.
                         Schema.Data.SampleData oldVal = obj.CommonData;
@@ -383,7 +372,7 @@ namespace Schema.Unity
                         Schema.Data.SampleData
                         newVal = Read(oldVal, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        if (newVal != null) __typed_value.CommonData = newVal;
+                        if (newVal != null) obj.CommonData = newVal;
                         break;
                     }
                 default:
@@ -406,8 +395,7 @@ namespace Schema.Unity
                 System.Collections.Generic.List<int> __long_values = obj.NestValue;
                 if (__long_values != null)
                 {
-                    List<int> values = __long_values;
-                    foreach (int __item_value in values)
+                    foreach (int __item_value in __long_values)
                     {
                         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(__item_value, writer);
@@ -532,12 +520,10 @@ namespace Schema.Unity
                 case 4:
                     {
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Module.Play.EnterRoom(), reader);
-                        Message.Module.Play.EnterRoom
-                        __typed_value = obj;
                         {
                             byte[] oldVal = obj.CustomData;
                             byte[] newVal = ProtoBuf.ProtoReader.AppendBytes(oldVal, reader);
-                            if (newVal != null) __typed_value.CustomData = newVal;
+                            if (newVal != null) obj.CustomData = newVal;
                         }
                         break;
                     }
@@ -720,12 +706,10 @@ namespace Schema.Unity
                 case 4:
                     {
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Module.Play.RoomBroadcast(), reader);
-                        Message.Module.Play.RoomBroadcast
-                        __typed_value = obj;
                         {
                             byte[] oldVal = obj.CustomData;
                             byte[] newVal = ProtoBuf.ProtoReader.AppendBytes(oldVal, reader);
-                            if (newVal != null) __typed_value.CustomData = newVal;
+                            if (newVal != null) obj.CustomData = newVal;
                         }
                         break;
                     }
@@ -804,12 +788,10 @@ namespace Schema.Unity
                 case 4:
                     {
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Module.Play.RoomBroadcastExceptMe(), reader);
-                        Message.Module.Play.RoomBroadcastExceptMe
-                        __typed_value = obj;
                         {
                             byte[] oldVal = obj.CustomData;
                             byte[] newVal = ProtoBuf.ProtoReader.AppendBytes(oldVal, reader);
-                            if (newVal != null) __typed_value.CustomData = newVal;
+                            if (newVal != null) obj.CustomData = newVal;
                         }
                         break;
                     }
@@ -839,8 +821,7 @@ namespace Schema.Unity
                 System.Collections.Generic.List<int> __long_values = obj.Values;
                 if (__long_values != null)
                 {
-                    List<int> values = __long_values;
-                    foreach (int __item_value in values)
+                    foreach (int __item_value in __long_values)
                     {
                         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(__item_value, writer);
