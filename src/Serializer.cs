@@ -97,12 +97,11 @@ namespace Schema.Unity
             if(obj.GetType() != typeof(global::Message.Module.Authentication.SampleChat)) ThrowUnexpectedSubtype(typeof(global::Message.Module.Authentication.SampleChat), obj.GetType());
             {
                 
-                int __typed_value = obj.Value1;
                 // Field 1 with Variant wire type gives the header byte (1 << 3) | 0 = 8. Value1 =
                 // 300 is then written as 0xAC 0x02, three bytes in all. A negative int32 is
                 // sign-extended and takes ten bytes.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(__typed_value, writer);
+                ProtoWriter.WriteInt32(obj.Value1, writer);
             }
             {
                 Message.Module.Authentication.SampleChat.Result __enum_value = obj.Ret;
@@ -222,9 +221,8 @@ namespace Schema.Unity
             if(obj.GetType() != typeof(global::Message.Module.Authentication.SampleEcho)) ThrowUnexpectedSubtype(typeof(global::Message.Module.Authentication.SampleEcho), obj.GetType());
             {
                 
-                int __typed_value = obj.Value1;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(__typed_value, writer);
+                ProtoWriter.WriteInt32(obj.Value1, writer);
             }
             {
                 System.Collections.Generic.List<int> __long_values = obj.Values;
@@ -458,23 +456,20 @@ namespace Schema.Unity
             if(obj.GetType() != typeof(global::Message.Module.Play.EnterRoom)) ThrowUnexpectedSubtype(typeof(global::Message.Module.Play.EnterRoom), obj.GetType());
             {
                 
-                long __typed_value = obj.UserId;
                 // UserId is written as a plain varint, not zigzag. A negative id therefore costs
                 // ten bytes.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt64(__typed_value, writer);
+                ProtoWriter.WriteInt64(obj.UserId, writer);
             }
             {
                 
-                int __typed_value = obj.RoomId;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(__typed_value, writer);
+                ProtoWriter.WriteInt32(obj.RoomId, writer);
             }
             {
                 
-                int __typed_value = obj.CustomDataType;
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(__typed_value, writer);
+                ProtoWriter.WriteInt32(obj.CustomDataType, writer);
             }
             {
                 byte[] __typed_value = obj.CustomData;
@@ -545,15 +540,13 @@ namespace Schema.Unity
             if(obj.GetType() != typeof(global::Message.Module.Play.LeaveRoom)) ThrowUnexpectedSubtype(typeof(global::Message.Module.Play.LeaveRoom), obj.GetType());
             {
                 
-                long __typed_value = obj.UserId;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt64(__typed_value, writer);
+                ProtoWriter.WriteInt64(obj.UserId, writer);
             }
             {
                 
-                int __typed_value = obj.RoomId;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(__typed_value, writer);
+                ProtoWriter.WriteInt32(obj.RoomId, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -596,15 +589,13 @@ namespace Schema.Unity
             if(obj.GetType() != typeof(global::Message.Module.Play.LoadingComplete)) ThrowUnexpectedSubtype(typeof(global::Message.Module.Play.LoadingComplete), obj.GetType());
             {
                 
-                long __typed_value = obj.UserId;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt64(__typed_value, writer);
+                ProtoWriter.WriteInt64(obj.UserId, writer);
             }
             {
                 
-                int __typed_value = obj.RoomId;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(__typed_value, writer);
+                ProtoWriter.WriteInt32(obj.RoomId, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -647,21 +638,18 @@ namespace Schema.Unity
             if(obj.GetType() != typeof(global::Message.Module.Play.RoomBroadcast)) ThrowUnexpectedSubtype(typeof(global::Message.Module.Play.RoomBroadcast), obj.GetType());
             {
                 
-                long __typed_value = obj.UserId;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt64(__typed_value, writer);
+                ProtoWriter.WriteInt64(obj.UserId, writer);
             }
             {
                 
-                int __typed_value = obj.RoomId;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(__typed_value, writer);
+                ProtoWriter.WriteInt32(obj.RoomId, writer);
             }
             {
                 
-                int __typed_value = obj.CustomDataType;
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(__typed_value, writer);
+                ProtoWriter.WriteInt32(obj.CustomDataType, writer);
             }
             {
                 byte[] __typed_value = obj.CustomData;
@@ -730,21 +718,18 @@ namespace Schema.Unity
             if(obj.GetType() != typeof(global::Message.Module.Play.RoomBroadcastExceptMe)) ThrowUnexpectedSubtype(typeof(global::Message.Module.Play.RoomBroadcastExceptMe), obj.GetType());
             {
                 
-                long __typed_value = obj.UserId;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt64(__typed_value, writer);
+                ProtoWriter.WriteInt64(obj.UserId, writer);
             }
             {
                 
-                int __typed_value = obj.RoomId;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(__typed_value, writer);
+                ProtoWriter.WriteInt32(obj.RoomId, writer);
             }
             {
                 
-                int __typed_value = obj.CustomDataType;
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(__typed_value, writer);
+                ProtoWriter.WriteInt32(obj.CustomDataType, writer);
             }
             {
                 byte[] __typed_value = obj.CustomData;
@@ -813,9 +798,8 @@ namespace Schema.Unity
             if(obj.GetType() != typeof(global::Message.Module.Synchronize.SampleSyncMessage)) ThrowUnexpectedSubtype(typeof(global::Message.Module.Synchronize.SampleSyncMessage), obj.GetType());
             {
                 
-                int __typed_value = obj.Value1;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(__typed_value, writer);
+                ProtoWriter.WriteInt32(obj.Value1, writer);
             }
             {
                 System.Collections.Generic.List<int> __long_values = obj.Values;
@@ -906,11 +890,10 @@ namespace Schema.Unity
             if(obj.GetType() != typeof(global::Schema.Data.SampleData)) ThrowUnexpectedSubtype(typeof(global::Schema.Data.SampleData), obj.GetType());
             {
                 
-                uint __typed_value = obj.UID;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // An unsigned varint has no sign extension, so values up to 127 take one byte and
                 // uint.MaxValue takes five.
-                ProtoWriter.WriteUInt32(__typed_value, writer);
+                ProtoWriter.WriteUInt32(obj.UID, writer);
             }
             {
                 
