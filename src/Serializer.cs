@@ -225,10 +225,10 @@ namespace Schema.Unity
                 ProtoWriter.WriteInt32(obj.Value1, writer);
             }
             {
-                System.Collections.Generic.List<int> __long_values = obj.Values;
-                if (__long_values != null)
+                System.Collections.Generic.List<int> values = obj.Values;
+                if (values != null)
                 {
-                    foreach (int __item_value in __long_values)
+                    foreach (int __item_value in values)
                     {
                         // The list is written unpacked, one header per item. Three items 1, 2, 3
                         // become the bytes 0x10 0x01 0x10 0x02 0x10 0x03, where 0x10 is (2 << 3) |
@@ -250,10 +250,10 @@ namespace Schema.Unity
                 }
             }
             {
-                System.Collections.Generic.List<global::Message.Module.Authentication.SampleEcho.NestMessage> __long_values = obj.NestValues;
-                if (__long_values != null)
+                System.Collections.Generic.List<global::Message.Module.Authentication.SampleEcho.NestMessage> values = obj.NestValues;
+                if (values != null)
                 {
-                    foreach (global::Message.Module.Authentication.SampleEcho.NestMessage __item_value in __long_values)
+                    foreach (global::Message.Module.Authentication.SampleEcho.NestMessage __item_value in values)
                     {
                         // Each nested item is length-delimited: the header is (4 << 3) | 2 = 0x22,
                         // followed by the item's byte length and its bytes.
@@ -302,8 +302,8 @@ namespace Schema.Unity
                     {
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Module.Authentication.SampleEcho(), reader);
                         
-                        List<int> __long_values = obj.Values;
-                        if (__long_values == null) __long_values = new System.Collections.Generic.List<int>();
+                        List<int> values = obj.Values;
+                        if (values == null) values = new System.Collections.Generic.List<int>();
                         // A packed list arrives as one length-delimited block of varints, so
                         // String wire type means packed. Both encodings are accepted even though
                         // Write always emits the unpacked form.
@@ -313,7 +313,7 @@ namespace Schema.Unity
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
-                                __long_values.Add(reader.ReadInt32());
+                                values.Add(reader.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, reader);
                         }
@@ -326,7 +326,7 @@ namespace Schema.Unity
                             int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                __long_values.Add(reader.ReadInt32());
+                                values.Add(reader.ReadInt32());
                             } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         break;
@@ -342,8 +342,8 @@ namespace Schema.Unity
                     {
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Module.Authentication.SampleEcho(), reader);
                         
-                        List<global::Message.Module.Authentication.SampleEcho.NestMessage> __long_values = obj.NestValues;
-                        if (__long_values == null) __long_values = new System.Collections.Generic.List<global::Message.Module.Authentication.SampleEcho.NestMessage>();
+                        List<global::Message.Module.Authentication.SampleEcho.NestMessage> values = obj.NestValues;
+                        if (values == null) values = new System.Collections.Generic.List<global::Message.Module.Authentication.SampleEcho.NestMessage>();
                         // A run of consecutive field-4 headers is drained in one loop. Each item
                         // starts from null, so every entry becomes a fresh NestMessage instead of
                         // merging into the previous one.
@@ -353,7 +353,7 @@ namespace Schema.Unity
                             SubItemToken subToken = ProtoReader.StartSubItem(reader);
                             global::Message.Module.Authentication.SampleEcho.NestMessage item = Read((global::Message.Module.Authentication.SampleEcho.NestMessage)null, reader);
                             ProtoReader.EndSubItem(subToken, reader);
-                            __long_values.Add(item);
+                            values.Add(item);
                         } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
@@ -390,10 +390,10 @@ namespace Schema.Unity
         {
             if(obj.GetType() != typeof(global::Message.Module.Authentication.SampleEcho.NestMessage)) ThrowUnexpectedSubtype(typeof(global::Message.Module.Authentication.SampleEcho.NestMessage), obj.GetType());
             {
-                System.Collections.Generic.List<int> __long_values = obj.NestValue;
-                if (__long_values != null)
+                System.Collections.Generic.List<int> values = obj.NestValue;
+                if (values != null)
                 {
-                    foreach (int __item_value in __long_values)
+                    foreach (int __item_value in values)
                     {
                         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(__item_value, writer);
@@ -415,15 +415,15 @@ namespace Schema.Unity
                     {
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Module.Authentication.SampleEcho.NestMessage(), reader);
                         
-                        List<int> __long_values = obj.NestValue;
-                        if (__long_values == null) __long_values = new System.Collections.Generic.List<int>();
+                        List<int> values = obj.NestValue;
+                        if (values == null) values = new System.Collections.Generic.List<int>();
                         if (reader.WireType == WireType.String)
                         {
                             
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
-                                __long_values.Add(reader.ReadInt32());
+                                values.Add(reader.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, reader);
                         }
@@ -433,7 +433,7 @@ namespace Schema.Unity
                             int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                __long_values.Add(reader.ReadInt32());
+                                values.Add(reader.ReadInt32());
                             } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         break;
@@ -802,10 +802,10 @@ namespace Schema.Unity
                 ProtoWriter.WriteInt32(obj.Value1, writer);
             }
             {
-                System.Collections.Generic.List<int> __long_values = obj.Values;
-                if (__long_values != null)
+                System.Collections.Generic.List<int> values = obj.Values;
+                if (values != null)
                 {
-                    foreach (int __item_value in __long_values)
+                    foreach (int __item_value in values)
                     {
                         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(__item_value, writer);
@@ -842,15 +842,15 @@ namespace Schema.Unity
                     {
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Module.Synchronize.SampleSyncMessage(), reader);
                         
-                        List<int> __long_values = obj.Values;
-                        if (__long_values == null) __long_values = new System.Collections.Generic.List<int>();
+                        List<int> values = obj.Values;
+                        if (values == null) values = new System.Collections.Generic.List<int>();
                         if (reader.WireType == WireType.String)
                         {
                             
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
-                                __long_values.Add(reader.ReadInt32());
+                                values.Add(reader.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, reader);
                         }
@@ -860,7 +860,7 @@ namespace Schema.Unity
                             int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                __long_values.Add(reader.ReadInt32());
+                                values.Add(reader.ReadInt32());
                             } while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         break;
