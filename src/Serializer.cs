@@ -1044,8 +1044,7 @@ namespace Schema.Unity
         {
 
             // The position of a type in knownTypes is its key, so a type missing from the list
-            // yields -1. Serialize then writes nothing and Deserialize returns null rather than
-            // failing, so any type passed in must be listed here.
+            // yields -1, and TypeModel then refuses that type with an InvalidOperationException.
             return ((System.Collections.IList)knownTypes).IndexOf(type);
         }
 
