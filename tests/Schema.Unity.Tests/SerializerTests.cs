@@ -10,8 +10,8 @@ namespace Schema.Unity.Tests
     using Xunit;
 
     /// <summary>
-    /// One test per job of Serializer, each through TypeModel's Serialize and Deserialize, then the
-    /// rules and refusals that the jobs rest on.
+    /// Each message type's Write and Read, through TypeModel's Serialize and Deserialize, then the
+    /// unknown-field, merge and refusal rules that they rest on.
     /// </summary>
     public class SerializerTests
     {
